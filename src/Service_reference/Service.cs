@@ -2,7 +2,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="FoNetPosition1", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class FoNetPosition1 : System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class FoNetPosition1 : System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         private int bfQtyField;
@@ -613,7 +613,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="CPR", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class CPR : System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class CPR : System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         private string brokerField;

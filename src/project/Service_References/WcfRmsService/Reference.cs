@@ -249,8 +249,6 @@ namespace WcfRmsService {
     /// <remarks/>
     public partial class GetGridDataCombo : object {
         /// <remarks/>
-        public string Symbol { get; set; }
-        /// <remarks/>
         public string ExpDate { get; set; }
         /// <remarks/>
         public string instr { get; set; }
@@ -280,8 +278,6 @@ namespace WcfRmsService {
         public string instrument { get; set; }
         /// <remarks/>
         public double strike_price { get; set; }
-        /// <remarks/>
-        public string Symbol { get; set; }
         /// <remarks/>
         public string optiontype { get; set; }
         /// <remarks/>

@@ -189,7 +189,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MarketPictures", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class MarketPictures : object, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class MarketPictures : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
@@ -408,7 +408,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="GetGridDataCombo", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class GetGridDataCombo : object, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class GetGridDataCombo : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
@@ -533,7 +533,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="MarginCalc", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class MarginCalc : object, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class MarginCalc : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
@@ -819,7 +819,7 @@ namespace WcfRmsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ClientMst", Namespace="http://schemas.datacontract.org/2004/07/WcfRmsService")]
-    public class ClientMst : object, System.Runtime.Serialization.IExtensibleDataObject {
+    public partial class ClientMst : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
