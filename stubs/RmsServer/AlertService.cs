@@ -1,5 +1,5 @@
-// Stand-in for the alert publish/subscribe server: keeps each subscriber's callback under its session id
-// and hands every published message to all of them.
+// Stand-in for the RMS and alert servers, which can't be had here. This part replaces the alert publish/subscribe server:
+// it keeps each subscriber's callback under its session id and hands every published message to all of them.
 namespace RmsServer {
 
     [System.ServiceModel.ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single, ConcurrencyMode = System.ServiceModel.ConcurrencyMode.Multiple)]
