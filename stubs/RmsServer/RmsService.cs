@@ -1,6 +1,6 @@
 // Stand-in for the RMS and alert servers, which can't be had here. This part replaces the RMS server, which computes
-// margins, positions and turnover from the exchanges' feeds and its database. It answers from what each call sent: the call's values come back in the
-// answer's fields of the same meaning, or in its first string field where it has none.
+// margins, positions and turnover from the exchanges' feeds and its database. It answers from what each call sent:
+// the call's values come back in the answer's fields of the same meaning, or in its first string field where it has none.
 namespace RmsServer {
 
     [System.ServiceModel.ServiceBehavior(InstanceContextMode = System.ServiceModel.InstanceContextMode.Single)]
