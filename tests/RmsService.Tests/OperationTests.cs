@@ -5,8 +5,8 @@ using Xunit;
 
 namespace RmsService.Tests
 {
-    // One test a job of the RMS service, each through RmsService1Client against the stand-in server.
-    public class JobTests : StandInTest
+    // The RMS service's operations, grouped by what they serve, each called through RmsService1Client against the stand-in server.
+    public class OperationTests : StandInTest
     {
         [Fact]
         public void MarginRequirementOfASegment()
